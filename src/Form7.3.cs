@@ -51,6 +51,7 @@ namespace TorveDex
             label2.Text = @" ";
             Form1.SaveMN = true;
             Form1.Menu_EX = false;
+            button_SaveMN.Enabled = false;
             button_Cancel.Text = @"Cancel";
             Close();
         }

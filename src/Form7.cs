@@ -251,6 +251,11 @@ public partial class Form7 : Form
   /// IndexOutOfRangeException, so adding entries that use it means enlarging this array as well.
   /// </summary>
   private int[] ValidSEND = new int[19];
+  /// <summary>
+  /// The commands a tab's send button joins, which Form1 writes to the radio when SendMenuSetup
+  /// is raised.
+  /// </summary>
+  public string SendSETUP = "";
   private Label label117;
   private ComboBox ComboBoxWRAMS;
   private CheckBox CheckBoxWRSTBEEP;
