@@ -43,6 +43,9 @@ namespace TorveDex.Tests
             get { lock (recues) return recues.ToArray(); }
         }
 
+        // The radio stops answering (SIGSTOP), as one switched off would.
+        public void Taire() => Process.Start("kill", "-STOP " + process.Id).WaitForExit();
+
         public void Dispose()
         {
             process.Kill();
@@ -103,6 +106,19 @@ namespace TorveDex.Tests
             });
         }
 
+        // Answers the next file dialog with this path, as a user types it and presses Save or Open.
+        public void Fichier(string chemin)
+        {
+            reponses.Enqueue(f =>
+            {
+                if (f.GetType().Name != "DialogForm" || !f.Visible)
+                    return false;
+                Tous(f).OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = chemin;
+                Tous(f).OfType<Button>().Single(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                return true;
+            });
+        }
+
         public static T Trouver<T>(Control parent, string nom) where T : Control
         {
             return (T)parent.Controls.Find(nom, true).Single();
@@ -113,6 +129,16 @@ namespace TorveDex.Tests
         public void Clic(string nom) => Controle<Button>(nom).PerformClick();
 
         public Form7 Form7 => Application.OpenForms.OfType<Form7>().LastOrDefault();
+
+        // The MENU SETUP & MEM button, as a user opens Form7.
+        public Form7 OuvrirForm7()
+        {
+            Clic("button_MenuMEM");
+            Attendre(() => Form7 != null && Form7.Visible);
+            return Form7;
+        }
+
+        public static void Clic(Form form, string nom) => Trouver<Button>(form, nom).PerformClick();
 
         public void Connecter(Radio radio)
         {
@@ -130,6 +156,13 @@ namespace TorveDex.Tests
                 Application.DoEvents();
                 Thread.Sleep(5);
             }
+        }
+
+        // Lets the program run for a while with nothing to wait for.
+        public static void Pause(int ms)
+        {
+            var chrono = Stopwatch.StartNew();
+            Attendre(() => chrono.ElapsedMilliseconds >= ms);
         }
 
         private static IEnumerable<Control> Tous(Control parent)
