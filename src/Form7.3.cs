@@ -31,6 +31,7 @@ namespace TorveDex
             Form1.Menu_EX = false;
             Form1.MenuSFT = false;
             Form1.Menu_MFT = false;
+            Form1.MEMSFT = false;
             Close();
         }
 
@@ -84,6 +85,7 @@ namespace TorveDex
             Form1.Menu_EX = false;
             Form1.MenuSFT = false;
             Form1.Menu_MFT = false;
+            Form1.MEMSFT = false;
             button_Cancel.Text = "Cancel";
             Close();
         }

@@ -43,6 +43,18 @@ namespace TorveDex.Tests
             get { lock (recues) return recues.ToArray(); }
         }
 
+        // Writes set commands into the radio through its port, as another program would.
+        public void Ecrire(params string[] commandes)
+        {
+            using (var port = new FileStream(Port, FileMode.Open, FileAccess.Write))
+            {
+                byte[] octets = System.Text.Encoding.ASCII.GetBytes(string.Concat(commandes));
+                port.Write(octets, 0, octets.Length);
+            }
+            while (!Recues.Contains(commandes.Last()))
+                Thread.Sleep(5);
+        }
+
         // The radio stops answering (SIGSTOP), as one switched off would.
         public void Taire() => Process.Start("kill", "-STOP " + process.Id).WaitForExit();
 
