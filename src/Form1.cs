@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.IO.Ports;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -267,10 +268,20 @@ namespace TorveDex
             Button_MenuMEM_Click(sender, e);
         }
 
+        // Form5 et Form6 se ferment par Dispose() : sous Mono, les fenêtres que ShowDialog a
+        // désactivées le restent alors, elles sont réactivées ici.
+        private void Dialogue(Form dialogue)
+        {
+            Form[] actives = Application.OpenForms.Cast<Form>().Where(f => f.Enabled).ToArray();
+            dialogue.ShowDialog(this);
+            foreach (Form f in actives)
+                f.Enabled = true;
+        }
+
         private void Button_CAT_Click(object sender, EventArgs e)
         {
             Form5OK = false;
-            new Form5().ShowDialog(this);
+            Dialogue(new Form5());
             if (!Form5OK)
                 return;
             int longueur;
@@ -294,7 +305,7 @@ namespace TorveDex
         private void Button_VFOAMEM_Click(object sender, EventArgs e)
         {
             TempCHM = "EXIT";
-            new Form6().ShowDialog(this);
+            Dialogue(new Form6());
             if (TempCHM == "EXIT")
                 return;
             int canal;

@@ -6,8 +6,8 @@ namespace TorveDex.Tests
 {
     public class MemoireTests
     {
-        private const string Canal2 = "MT002145500000+0000004000000RELAIS 1    ;";
-        private const string Canal5 = "MT005007100000+0000002000000DX 40M      ;";
+        private const string Canal2 = "MT002145500000+000000400000RELAIS 1    ;";
+        private const string Canal5 = "MT005007100000+000000200000DX 40M      ;";
 
         private static string[] Fichier(params string[] canaux)
         {
@@ -108,7 +108,7 @@ namespace TorveDex.Tests
         [Fact]
         public void Cancel_stops_a_send_midway()
         {
-            string[] tous = Enumerable.Range(1, 117).Select(n => $"MT{n:000}145500000+0000004000000CANAL {n,-6};").ToArray();
+            string[] tous = Enumerable.Range(1, 117).Select(n => $"MT{n:000}145500000+000000400000CANAL {n,-6};").ToArray();
             string chemin = Ecrit(Fichier(tous));
             using (var radio = new Radio())
             using (var ecran = new Ecran())

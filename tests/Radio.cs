@@ -138,7 +138,7 @@ namespace TorveDex.Tests
 
         public T Controle<T>(string nom) where T : Control => Trouver<T>(Form1, nom);
 
-        public void Clic(string nom) => Controle<Button>(nom).PerformClick();
+        public void Clic(string nom) => Clic(Form1, nom);
 
         public Form7 Form7 => Application.OpenForms.OfType<Form7>().LastOrDefault();
 
@@ -150,7 +150,13 @@ namespace TorveDex.Tests
             return Form7;
         }
 
-        public static void Clic(Form form, string nom) => Trouver<Button>(form, nom).PerformClick();
+        // A click as a user makes it: only on a button that can be reached.
+        public static void Clic(Form form, string nom)
+        {
+            var bouton = Trouver<Button>(form, nom);
+            Assert.True(bouton.CanSelect, nom + " cannot be clicked");
+            bouton.PerformClick();
+        }
 
         public void Connecter(Radio radio)
         {
