@@ -127,10 +127,10 @@ namespace TorveDex
             // 
             // textBox_RX
             // 
-            textBox_RX.Location = new Point(100, 68);
+            textBox_RX.Location = new Point(62, 68);
             textBox_RX.Name = "textBox_RX";
             textBox_RX.ReadOnly = true;
-            textBox_RX.Size = new Size(245, 20);
+            textBox_RX.Size = new Size(283, 20);
             textBox_RX.TabIndex = 7;
             // 
             // button_MenuMEM
