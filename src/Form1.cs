@@ -34,6 +34,9 @@ namespace TorveDex
         public static string TempCHM = "EXIT";
         public static string MEMFT991 = "";
 
+        private const string FiltreMenu = "MENU FT-991 (*.menu)|*.menu";
+        private const string FiltreMEM = "MEM FT-991 (*.mem)|*.mem";
+
         private SerialPort serialPort1;
         private Form7 form7;
         private int indice; // ligne de la lecture ou de l'envoi en cours
@@ -126,16 +129,12 @@ namespace TorveDex
                 if (SaveMN)
                 {
                     SaveMN = false;
-                    string chemin = Chemin(new SaveFileDialog(), "MENU FT-991 (*.menu)|*.menu");
-                    if (chemin is object)
-                        EcrireFichierMenu(chemin);
+                    Fichier(new SaveFileDialog(), FiltreMenu, EcrireFichierMenu);
                 }
                 if (SaveMEM)
                 {
                     SaveMEM = false;
-                    string chemin = Chemin(new SaveFileDialog(), "MEM FT-991 (*.mem)|*.mem");
-                    if (chemin is object)
-                        EcrireFichierMEM(chemin);
+                    Fichier(new SaveFileDialog(), FiltreMEM, EcrireFichierMEM);
                 }
             }
             catch (Exception ex)
@@ -177,13 +176,16 @@ namespace TorveDex
             }
         }
 
-        // Les boîtes de dialogue ne font que choisir le chemin.
-        private string Chemin(FileDialog dialogue, string filtre)
+        // Les boîtes de dialogue ne font que choisir le chemin ; faire lit ou écrit le fichier.
+        private bool Fichier(FileDialog dialogue, string filtre, Action<string> faire)
         {
             using (dialogue)
             {
                 dialogue.Filter = filtre + "|Tous / All (*.*)|*.*";
-                return dialogue.ShowDialog(this) == DialogResult.OK ? dialogue.FileName : null;
+                if (dialogue.ShowDialog(this) != DialogResult.OK)
+                    return false;
+                faire(dialogue.FileName);
+                return true;
             }
         }
 
@@ -234,38 +236,22 @@ namespace TorveDex
             form7.Show();
         }
 
-        private void Button_OuvrirMenu_Click(object sender, EventArgs e)
-        {
-            string chemin = Chemin(new OpenFileDialog(), "MENU FT-991 (*.menu)|*.menu");
-            if (chemin is null)
-                return;
-            try
-            {
-                LireFichierMenu(chemin);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "MENU");
-                return;
-            }
-            Button_MenuMEM_Click(sender, e);
-        }
+        private void Button_OuvrirMenu_Click(object sender, EventArgs e) => Ouvrir(FiltreMenu, LireFichierMenu);
 
-        private void Button_OuvrirMEM_Click(object sender, EventArgs e)
+        private void Button_OuvrirMEM_Click(object sender, EventArgs e) => Ouvrir(FiltreMEM, LireFichierMEM);
+
+        // Le fichier choisi est lu, puis Form7 le montre.
+        private void Ouvrir(string filtre, Action<string> lire)
         {
-            string chemin = Chemin(new OpenFileDialog(), "MEM FT-991 (*.mem)|*.mem");
-            if (chemin is null)
-                return;
             try
             {
-                LireFichierMEM(chemin);
+                if (Fichier(new OpenFileDialog(), filtre, lire))
+                    Button_MenuMEM_Click(this, EventArgs.Empty);
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "MEM");
-                return;
+                MessageBox.Show(ex.Message, "Fichier / File");
             }
-            Button_MenuMEM_Click(sender, e);
         }
 
         // Form5 et Form6 se ferment par Dispose() : sous Mono, les fenêtres que ShowDialog a

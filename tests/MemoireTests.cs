@@ -25,6 +25,17 @@ namespace TorveDex.Tests
             return chemin;
         }
 
+        // The radio holds channels 2 and 5; Form7's memory GET FROM has read them.
+        private static Form7 Lire(Ecran ecran, Radio radio)
+        {
+            radio.Ecrire(Canal2, Canal5);
+            ecran.Connecter(radio);
+            Form7 form7 = ecran.OuvrirForm7();
+            Ecran.Clic(form7, "button_LoadM");
+            Ecran.Attendre(() => form7.button_SaveMEM.Enabled);
+            return form7;
+        }
+
         private static int Canaux(Radio radio) => radio.Recues.Count(c => c.StartsWith("MT") && c.Length > 6);
 
         [Fact]
@@ -33,11 +44,7 @@ namespace TorveDex.Tests
             using (var radio = new Radio())
             using (var ecran = new Ecran())
             {
-                radio.Ecrire(Canal2, Canal5);
-                ecran.Connecter(radio);
-                Form7 form7 = ecran.OuvrirForm7();
-                Ecran.Clic(form7, "button_LoadM");
-                Ecran.Attendre(() => form7.button_SaveMEM.Enabled);
+                Form7 form7 = Lire(ecran, radio);
                 Assert.False(Form1.Menu_MFT);
                 Assert.Equal(116, form7.progressBar_MSETUP.Value);
                 Assert.Equal(Fichier(Canal2, Canal5), Enumerable.Range(0, 117).Select(n => Form1.MemCH[n, 0] + "|" + Form1.MemCH[n, 1]));
@@ -51,11 +58,7 @@ namespace TorveDex.Tests
             using (var radio = new Radio())
             using (var ecran = new Ecran())
             {
-                radio.Ecrire(Canal2, Canal5);
-                ecran.Connecter(radio);
-                Form7 form7 = ecran.OuvrirForm7();
-                Ecran.Clic(form7, "button_LoadM");
-                Ecran.Attendre(() => form7.button_SaveMEM.Enabled);
+                Form7 form7 = Lire(ecran, radio);
                 string chemin = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
                 ecran.Fichier(chemin);
                 Ecran.Clic(form7, "button_SaveMEM");

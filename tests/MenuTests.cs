@@ -11,6 +11,14 @@ namespace TorveDex.Tests
 
         private static int Reglages(Radio radio) => radio.Recues.Count(c => c.StartsWith("EX"));
 
+        // Connected to the radio, a menu file read, Form7 shown.
+        private static Form7 Ouvrir(Ecran ecran, Radio radio, string menu = "ft991.menu")
+        {
+            ecran.Connecter(radio);
+            ecran.Form1.LireFichierMenu(Path.Combine(Radio.Racine, "stubs", menu));
+            return ecran.OuvrirForm7();
+        }
+
         [Fact]
         public void Get_from_the_radio_reads_every_setting_then_enables_save()
         {
@@ -36,9 +44,7 @@ namespace TorveDex.Tests
             using (var radio = new Radio())
             using (var ecran = new Ecran())
             {
-                ecran.Connecter(radio);
-                ecran.Form1.LireFichierMenu(Path.Combine(Radio.Racine, "stubs", "ft991.menu"));
-                Form7 form7 = ecran.OuvrirForm7();
+                Form7 form7 = Ouvrir(ecran, radio);
                 Ecran.Trouver<NumericUpDown>(form7, "NumericUpDownDISPLDTFT").Value = 9;
                 string chemin = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
                 ecran.Fichier(chemin);
@@ -78,9 +84,7 @@ namespace TorveDex.Tests
             using (var radio = new Radio("ft991a.menu"))
             using (var ecran = new Ecran())
             {
-                ecran.Connecter(radio);
-                ecran.Form1.LireFichierMenu(Path.Combine(Radio.Racine, "stubs", "ft991a.menu"));
-                Form7 form7 = ecran.OuvrirForm7();
+                Form7 form7 = Ouvrir(ecran, radio, "ft991a.menu");
                 Assert.Empty(ecran.Messages);
                 Assert.Equal("SCP SPAN FREQ", Ecran.Trouver<Label>(form7, "LabelSCPSPCY").Text);
                 Assert.Equal("100 KHz*", Ecran.Trouver<ComboBox>(form7, "ComboBoxSCPSPCY").SelectedItem);
@@ -95,9 +99,7 @@ namespace TorveDex.Tests
             using (var radio = new Radio())
             using (var ecran = new Ecran())
             {
-                ecran.Connecter(radio);
-                ecran.Form1.LireFichierMenu(Path.Combine(Radio.Racine, "stubs", "ft991.menu"));
-                Form7 form7 = ecran.OuvrirForm7();
+                Form7 form7 = Ouvrir(ecran, radio);
                 ecran.Dire = "Yes";
                 Ecran.Clic(form7, "button_VersFT991");
                 Ecran.Attendre(() => Reglages(radio) == 153 && !Form1.MenuSFT);
@@ -112,9 +114,7 @@ namespace TorveDex.Tests
             using (var radio = new Radio())
             using (var ecran = new Ecran())
             {
-                ecran.Connecter(radio);
-                ecran.Form1.LireFichierMenu(Path.Combine(Radio.Racine, "stubs", "ft991.menu"));
-                Form7 form7 = ecran.OuvrirForm7();
+                Form7 form7 = Ouvrir(ecran, radio);
                 Ecran.Trouver<NumericUpDown>(form7, "NumericUpDownDISPLDTFT").Value = 9;
                 Ecran.Clic(form7, "ButtonSendDISP");
                 Ecran.Attendre(() => Reglages(radio) == 1);
