@@ -36,6 +36,17 @@ namespace TorveDex.Tests
             return form7;
         }
 
+        // Connected, the memory file opened, its SEND TO FT-991 answered Yes.
+        private static Form7 Envoyer(Ecran ecran, Radio radio, string chemin)
+        {
+            ecran.Connecter(radio);
+            ecran.Fichier(chemin);
+            ecran.Clic("button_OuvrirMEM");
+            ecran.Dire = "Yes";
+            Ecran.Clic(ecran.Form7, "button_VersFT991MEM");
+            return ecran.Form7;
+        }
+
         private static int Canaux(Radio radio) => radio.Recues.Count(c => c.StartsWith("MT") && c.Length > 6);
 
         [Fact]
@@ -94,12 +105,7 @@ namespace TorveDex.Tests
             using (var radio = new Radio())
             using (var ecran = new Ecran())
             {
-                ecran.Connecter(radio);
-                ecran.Fichier(chemin);
-                ecran.Clic("button_OuvrirMEM");
-                Form7 form7 = ecran.Form7;
-                ecran.Dire = "Yes";
-                Ecran.Clic(form7, "button_VersFT991MEM");
+                Form7 form7 = Envoyer(ecran, radio, chemin);
                 Ecran.Attendre(() => !Form1.MEMSFT);
                 Ecran.Pause(100);
                 Assert.Equal(new[] { "ID;", Canal2, Canal5 }, radio.Recues);
@@ -116,12 +122,7 @@ namespace TorveDex.Tests
             using (var radio = new Radio())
             using (var ecran = new Ecran())
             {
-                ecran.Connecter(radio);
-                ecran.Fichier(chemin);
-                ecran.Clic("button_OuvrirMEM");
-                Form7 form7 = ecran.Form7;
-                ecran.Dire = "Yes";
-                Ecran.Clic(form7, "button_VersFT991MEM");
+                Form7 form7 = Envoyer(ecran, radio, chemin);
                 Ecran.Attendre(() => form7.progressBar_MSETUP.Value >= 10);
                 Ecran.Clic(form7, "button_Cancel");
                 Ecran.Pause(300);

@@ -123,16 +123,19 @@ namespace TorveDex.Tests
         }
 
         [Fact]
-        public void A_radio_that_does_not_answer_ends_the_read_with_a_message()
+        public void A_read_with_no_port_open_or_no_answer_ends_with_a_message()
         {
             using (var radio = new Radio())
             using (var ecran = new Ecran())
             {
-                ecran.Connecter(radio);
                 Form7 form7 = ecran.OuvrirForm7();
-                radio.Taire();
                 Ecran.Clic(form7, "button_Load");
                 Ecran.Attendre(() => ecran.Messages.Count == 1);
+                Assert.False(Form1.Menu_EX);
+                ecran.Connecter(radio);
+                radio.Taire();
+                Ecran.Clic(form7, "button_Load");
+                Ecran.Attendre(() => ecran.Messages.Count == 2);
                 Assert.False(Form1.Menu_EX);
                 Assert.False(form7.button_SaveMN.Enabled);
             }
