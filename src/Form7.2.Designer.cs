@@ -658,12 +658,7 @@ namespace TorveDex
 				"27 min",
 				"28 min",
 				"29 min",
-				"30 min",
-				"13 min",
-				"14 min",
-				"15 min",
-				"16 min",
-				"17 min"
+				"30 min"
 			});
 			this.ComboBoxDISPTXTOT.Location = new global::System.Drawing.Point(310, 115);
 			this.ComboBoxDISPTXTOT.Name = "ComboBoxDISPTXTOT";

@@ -647,7 +647,8 @@ namespace TorveDex {
             ButtonSendCATSC.Enabled = false;
 
             // ValidSEND must have at least 19 entries. This loop is outside the try, so a shorter
-            // array throws out of the Load handler. Every entry starts at 0 on each load.
+            // array throws out of the Load handler. The fill above marked the slots of the tab on
+            // show; they are cleared here, so every tab's slots start at 0 on each load.
             for (int i = 0; i < 19; i++) {
                 ValidSEND[i] = 0;
             }

@@ -368,8 +368,8 @@ namespace TorveDex
             ButtonSendDISP.Enabled = false;
             // The flag is raised only after SendSETUP holds every marked command, in slot order.
             Form1.SendMenuSetup = true;
-            // This clears slots 0 to 18, the whole range any group uses. Because the slots are
-            // shared, a send from any group also drops marks left pending by the other groups.
+            // This clears slots 0 to 18 of this tab, the whole range any group uses. Marks left
+            // pending on the other tabs stay in their own slots.
             for (var c = 0; c < 19; c++)
             {
                 ValidSEND[c] = 0;
@@ -660,8 +660,7 @@ namespace TorveDex
             }
             ButtonSendPRMT.Enabled = false;
             Form1.SendMenuSetup = true;
-            // As in the display group, all 19 slots are cleared, including marks set from other
-            // groups.
+            // As in the display group, all 19 slots of this tab are cleared.
             for (var c = 0; c < 19; c++)
             {
                 ValidSEND[c] = 0;
@@ -929,7 +928,7 @@ namespace TorveDex
             }
             ButtonSendCW.Enabled = false;
             // As in the other groups, the flag is raised only after the string is complete, and
-            // the shared slots are cleared afterwards.
+            // this tab's slots are cleared afterwards.
             Form1.SendMenuSetup = true;
             for (var c = 0; c < 19; c++)
             {
@@ -939,8 +938,8 @@ namespace TorveDex
 
         private void ComboBoxFMMIC_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The FM group marks slots 1 to 3. These are the same slots the other groups use for
-            // their own rows.
+            // The FM group marks slots 1 to 3 of its tab. The other groups use the same numbers
+            // in their own slots for their own rows.
             var i = ComboBoxFMMIC.SelectedIndex;
             Form1.MenuEX[73, 1] = "EX074" + i + ";";
             ValidSEND[1] = 1;

@@ -119,16 +119,16 @@ namespace TorveDex
             ButtonSendRTTY.Enabled = false;
             // Raised only after SendSETUP holds the full command string for this tab.
             Form1.SendMenuSetup = true;
-            // Clears slots 0 to 18 whichever tab is sending, so marks set by other tabs' handlers
-            // are dropped as well. A later change re-marks its own slot.
+            // Clears slots 0 to 18 of this tab; marks set by other tabs' handlers stay in their
+            // own slots. A later change re-marks its own slot.
             for (int n = 0; n <= 18; n++) { ValidSEND[n] = 0; }
         }
 
         private void ComboBoxVOXSEL_SelectedIndexChanged(object sender, EventArgs e)
         {
             int n = this.ComboBoxVOXSEL.SelectedIndex;
-            // VOX and power share slots 1 to 11 with the other tabs; ButtonSendVoxPW_Click maps
-            // them back to rows 141 to 147 and 136 to 139.
+            // VOX and power use slots 1 to 11 of their tab; ButtonSendVoxPW_Click maps them back
+            // to rows 141 to 147 and 136 to 139.
             Form1.MenuEX[141, 1] = "EX142" + n.ToString() + ";"; ValidSEND[1] = 1;
             button_SaveMN.Enabled = true;
             ButtonSendVoxPW.Enabled = true;

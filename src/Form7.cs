@@ -247,10 +247,13 @@ public partial class Form7 : Form
   private Label label112;
 
   /// <summary>
-  /// ValidSEND has exactly 19 slots, all starting at 0. An index outside 0 to 18 throws
-  /// IndexOutOfRangeException, so adding entries that use it means enlarging this array as well.
+  /// Each tab has its own 19 slots, all starting at 0, and ValidSEND is the array of the tab on
+  /// show, where the user changes a setting and presses that tab's send button. A send therefore
+  /// neither joins nor clears the marks pending on another tab. An index outside 0 to 18 throws
+  /// IndexOutOfRangeException, so adding entries that use it means enlarging these arrays as well.
   /// </summary>
-  private int[] ValidSEND = new int[19];
+  private readonly int[][] ValidSENDParOnglet = new int[12][];
+  private int[] ValidSEND => ValidSENDParOnglet[TabControl1.SelectedIndex] ??= new int[19];
   /// <summary>
   /// The commands a tab's send button joins, which Form1 writes to the radio when SendMenuSetup
   /// is raised.

@@ -123,6 +123,26 @@ namespace TorveDex.Tests
         }
 
         [Fact]
+        public void A_tab_send_leaves_a_change_on_another_tab_pending()
+        {
+            using (var radio = new Radio())
+            using (var ecran = new Ecran())
+            {
+                Form7 form7 = Ouvrir(ecran, radio);
+                var onglets = Ecran.Trouver<TabControl>(form7, "TabControl1");
+                Ecran.Trouver<NumericUpDown>(form7, "NumericUpDownDISPLDTFT").Value = 9;
+                onglets.SelectedTab = Ecran.Trouver<TabPage>(form7, "tabPage6");
+                Ecran.Trouver<ComboBox>(form7, "ComboBoxAMMIC").SelectedIndex = 1;
+                Ecran.Clic(form7, "ButtonSendAM");
+                Ecran.Attendre(() => Reglages(radio) == 1);
+                onglets.SelectedTab = Ecran.Trouver<TabPage>(form7, "tabPage7");
+                Ecran.Clic(form7, "ButtonSendDISP");
+                Ecran.Attendre(() => Reglages(radio) == 2);
+                Assert.Equal(new[] { "ID;", "EX0451;", "EX00809;" }, radio.Recues);
+            }
+        }
+
+        [Fact]
         public void A_read_with_no_port_open_or_no_answer_ends_with_a_message()
         {
             using (var radio = new Radio())
