@@ -304,7 +304,8 @@ namespace TorveDex
             {
                 string fa = CAT("FA;"); // FA + 9 chiffres
                 string md = CAT("MD0;"); // MD0 + le mode
-                string mt = "MT" + canal.ToString("000") + fa.Substring(2, 9) + "+0000" + "0" + "0" + md.Substring(3, 1) + "0" + "0" + "00" + "0" + MEMFT991.PadRight(12) + ";";
+                // canal, fréquence, clarifier +0000 RX/TX éteints, mode, VFO, CTCSS, tone, shift, nom
+                string mt = "MT" + canal.ToString("000") + fa.Substring(2, 9) + "+000000" + md.Substring(3, 1) + "00000" + MEMFT991.PadRight(12) + ";";
                 EcrireCAT(mt);
                 MemCH[canal - 1, 0] = MEMFT991.Trim();
                 MemCH[canal - 1, 1] = mt;

@@ -109,21 +109,7 @@ namespace TorveDex.Tests
         }
 
         [Fact]
-        public void A_tab_send_writes_the_changed_setting()
-        {
-            using (var radio = new Radio())
-            using (var ecran = new Ecran())
-            {
-                Form7 form7 = Ouvrir(ecran, radio);
-                Ecran.Trouver<NumericUpDown>(form7, "NumericUpDownDISPLDTFT").Value = 9;
-                Ecran.Clic(form7, "ButtonSendDISP");
-                Ecran.Attendre(() => Reglages(radio) == 1);
-                Assert.Equal(new[] { "ID;", "EX00809;" }, radio.Recues);
-            }
-        }
-
-        [Fact]
-        public void A_tab_send_leaves_a_change_on_another_tab_pending()
+        public void A_tab_send_writes_its_changed_setting_and_leaves_another_tabs_pending()
         {
             using (var radio = new Radio())
             using (var ecran = new Ecran())
