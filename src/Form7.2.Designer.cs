@@ -152,7 +152,7 @@ namespace TorveDex
 			this.label131 = new global::System.Windows.Forms.Label();
 			this.ComboBoxRTTYQSKD = new global::System.Windows.Forms.ComboBox();
 			this.label129 = new global::System.Windows.Forms.Label();
-			this.NomboBoxRTTYPCK = new global::System.Windows.Forms.ComboBox();
+			this.ComboBoxRTTYPCK = new global::System.Windows.Forms.ComboBox();
 			this.ComboBoxRTTYMFREQ = new global::System.Windows.Forms.ComboBox();
 			this.ComboBoxRTTYSHIFTFR = new global::System.Windows.Forms.ComboBox();
 			this.label91 = new global::System.Windows.Forms.Label();

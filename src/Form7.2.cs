@@ -299,7 +299,7 @@ namespace TorveDex {
                     int indicee2 = int.Parse(Form1.MenuEX[72, 1].Substring(5, 3));
                     ComboBoxDATAOUTLV.SelectedIndex = indicee2;
                     int indicef2 = int.Parse(Form1.MenuEX[59, 1].Substring(5, 1));
-                    NomboBoxRTTYPCK.SelectedIndex = indicef2;
+                    ComboBoxRTTYPCK.SelectedIndex = indicef2;
                     int indiceg3 = int.Parse(Form1.MenuEX[60, 1].Substring(5, 1));
                     ComboBoxRTTYQSKD.SelectedIndex = indiceg3;
                     int indiceh3 = int.Parse(Form1.MenuEX[91, 1].Substring(5, 2));

@@ -376,7 +376,7 @@ namespace TorveDex
             }
         }
 
-        private void ComboBoxPRMEQ1FREQ_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void ComboBoxPRMEQ1FREQ_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The single index digit follows a fixed "0", giving a two-digit field: index 4
             // becomes "EX119 04;" without the space. An index of 10 or more would give three

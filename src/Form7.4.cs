@@ -74,9 +74,9 @@ namespace TorveDex
 
 
 
-        private void NomboBoxRTTYPCK_SelectedIndexChanged(object sender, EventArgs e)
+        private void ComboBoxRTTYPCK_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int n = this.NomboBoxRTTYPCK.SelectedIndex;
+            int n = this.ComboBoxRTTYPCK.SelectedIndex;
             // This row and slot break the run of the other RTTY rows. ButtonSendRTTY_Click must
             // therefore read slot 11 from row 59 and slot 12 from row 60.
             Form1.MenuEX[59, 1] = "EX060" + n.ToString() + ";"; ValidSEND[11] = 1;

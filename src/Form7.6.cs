@@ -182,7 +182,7 @@ namespace TorveDex
             this.groupBox9.Controls.Add(this.label131);
             this.groupBox9.Controls.Add(this.ComboBoxRTTYQSKD);
             this.groupBox9.Controls.Add(this.label129);
-            this.groupBox9.Controls.Add(this.NomboBoxRTTYPCK);
+            this.groupBox9.Controls.Add(this.ComboBoxRTTYPCK);
             this.groupBox9.Controls.Add(this.ComboBoxRTTYMFREQ);
             this.groupBox9.Controls.Add(this.ComboBoxRTTYSHIFTFR);
             this.groupBox9.Controls.Add(this.label91);
@@ -243,26 +243,26 @@ namespace TorveDex
             this.label129.Size = new System.Drawing.Size(63, 14);
             this.label129.TabIndex = 39;
             this.label129.Text = "PC KEYING";
-            this.NomboBoxRTTYPCK.AutoCompleteCustomSource.AddRange(new string[]{
+            this.ComboBoxRTTYPCK.AutoCompleteCustomSource.AddRange(new string[]{
             "SHIFT*",
             "DTR",
             "RTS"});
-            this.NomboBoxRTTYPCK.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.NomboBoxRTTYPCK.ForeColor = SystemColors.WindowText;
-            this.NomboBoxRTTYPCK.FormattingEnabled = true;
-            this.NomboBoxRTTYPCK.IntegralHeight = false;
-            this.NomboBoxRTTYPCK.ItemHeight = 14;
-            this.NomboBoxRTTYPCK.Items.AddRange(new object[]{
+            this.ComboBoxRTTYPCK.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxRTTYPCK.ForeColor = SystemColors.WindowText;
+            this.ComboBoxRTTYPCK.FormattingEnabled = true;
+            this.ComboBoxRTTYPCK.IntegralHeight = false;
+            this.ComboBoxRTTYPCK.ItemHeight = 14;
+            this.ComboBoxRTTYPCK.Items.AddRange(new object[]{
             "OFF*",
             "DAKY",
             "RTS",
             "DTR"});
-            this.NomboBoxRTTYPCK.Location = new System.Drawing.Point(10, 116);
-            this.NomboBoxRTTYPCK.Name = "NomboBoxRTTYPCK";
-            this.NomboBoxRTTYPCK.Size = new System.Drawing.Size(77, 22);
-            this.NomboBoxRTTYPCK.TabIndex = 38;
-            this.toolTip1.SetToolTip(this.NomboBoxRTTYPCK, "060");
-            this.NomboBoxRTTYPCK.SelectedIndexChanged += new System.EventHandler(this.NomboBoxRTTYPCK_SelectedIndexChanged);
+            this.ComboBoxRTTYPCK.Location = new System.Drawing.Point(10, 116);
+            this.ComboBoxRTTYPCK.Name = "ComboBoxRTTYPCK";
+            this.ComboBoxRTTYPCK.Size = new System.Drawing.Size(77, 22);
+            this.ComboBoxRTTYPCK.TabIndex = 38;
+            this.toolTip1.SetToolTip(this.ComboBoxRTTYPCK, "060");
+            this.ComboBoxRTTYPCK.SelectedIndexChanged += new System.EventHandler(this.ComboBoxRTTYPCK_SelectedIndexChanged);
             this.ComboBoxRTTYMFREQ.DropDownStyle = ComboBoxStyle.DropDownList;
             this.ComboBoxRTTYMFREQ.ForeColor = SystemColors.WindowText;
             this.ComboBoxRTTYMFREQ.FormattingEnabled = true;

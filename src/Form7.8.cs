@@ -321,7 +321,7 @@ namespace TorveDex
             this.ComboBoxPRMEQ1FREQ.Size = new System.Drawing.Size(57, 22);
             this.ComboBoxPRMEQ1FREQ.TabIndex = 1;
             this.toolTip1.SetToolTip(this.ComboBoxPRMEQ1FREQ, "119");
-            this.ComboBoxPRMEQ1FREQ.SelectedIndexChanged += new System.EventHandler(this.ComboBoxPRMEQ1FREQ_SelectedIndexChanged_1);
+            this.ComboBoxPRMEQ1FREQ.SelectedIndexChanged += new System.EventHandler(this.ComboBoxPRMEQ1FREQ_SelectedIndexChanged);
             // 
             // ComboBoxPRMEQ1LV
             // 

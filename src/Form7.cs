@@ -302,7 +302,7 @@ public partial class Form7 : Form
   private Label label131;
   private ComboBox ComboBoxRTTYQSKD;
   private Label label129;
-  private ComboBox NomboBoxRTTYPCK;
+  private ComboBox ComboBoxRTTYPCK;
   private ComboBox ComboBoxRTTYMFREQ;
   private ComboBox ComboBoxRTTYSHIFTFR;
   private Label label91;
