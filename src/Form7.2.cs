@@ -94,12 +94,12 @@ namespace TorveDex {
                     // exactly level i and the stored number can be used as the index.
                     ComboBoxSSBOUTLV.Items.Clear();
                     for (int i = 0; i < 101; i++) {
-                        string poussette = "" + i.ToString();
+                        string niveau = i.ToString();
                         // Item 50 gets the same trailing asterisk that other lists in this form
                         // put on one of their choices, for example "AUTO*" and "SPECTRUM*". The
                         // list index is unaffected.
-                        if (i == 50) poussette = poussette + "\x002A";
-                        ComboBoxSSBOUTLV.Items.Add(poussette);
+                        if (i == 50) niveau = niveau + "\x002A";
+                        ComboBoxSSBOUTLV.Items.Add(niveau);
                     }
                     // The level is read three characters wide so that 100 fits. Any value from 0
                     // to 100 selects the matching item.
@@ -125,9 +125,9 @@ namespace TorveDex {
                     ComboBoxAMMIC.SelectedIndex = indicem1;
                     ComboBoxAMOUT.Items.Clear();
                     for (int i = 0; i < 101; i++) {
-                        string poussette = "" + i.ToString();
-                        if (i == 50) poussette = poussette + "\x002A";
-                        ComboBoxAMOUT.Items.Add(poussette);
+                        string niveau = i.ToString();
+                        if (i == 50) niveau = niveau + "\x002A";
+                        ComboBoxAMOUT.Items.Add(niveau);
                     }
                     int indicen1 = int.Parse(Form1.MenuEX[45, 1].Substring(5, 3));
                     ComboBoxAMOUT.SelectedIndex = indicen1;
@@ -137,9 +137,9 @@ namespace TorveDex {
                     ComboBoxAMPRT.SelectedIndex = indicep1;
                     ComboBoxAMDTG.Items.Clear();
                     for (int i = 0; i < 101; i++) {
-                        string poussette = "" + i.ToString();
-                        if (i == 50) poussette = poussette + "\x002A";
-                        ComboBoxAMDTG.Items.Add(poussette);
+                        string niveau = i.ToString();
+                        if (i == 50) niveau = niveau + "\x002A";
+                        ComboBoxAMDTG.Items.Add(niveau);
                     }
                     int indiceq1 = int.Parse(Form1.MenuEX[48, 1].Substring(5, 3));
                     ComboBoxAMDTG.SelectedIndex = indiceq1;
@@ -147,9 +147,9 @@ namespace TorveDex {
                     ComboBoxFMMIC.SelectedIndex = indicer1;
                     ComboBoxFMOUT.Items.Clear();
                     for (int i = 0; i < 101; i++) {
-                        string poussette = "" + i.ToString();
-                        if (i == 50) poussette = poussette + "\x002A";
-                        ComboBoxFMOUT.Items.Add(poussette);
+                        string niveau = i.ToString();
+                        if (i == 50) niveau = niveau + "\x002A";
+                        ComboBoxFMOUT.Items.Add(niveau);
                     }
                     int indices1 = int.Parse(Form1.MenuEX[74, 1].Substring(5, 3));
                     ComboBoxFMOUT.SelectedIndex = indices1;
@@ -159,9 +159,9 @@ namespace TorveDex {
                     ComboBoxPKTPRT.SelectedIndex = indiceu1;
                     ComboBoxFMPKTTXG.Items.Clear();
                     for (int i = 0; i < 101; i++) {
-                        string poussette = "" + i.ToString();
-                        if (i == 50) poussette = poussette + "\x002A";
-                        ComboBoxFMPKTTXG.Items.Add(poussette);
+                        string niveau = i.ToString();
+                        if (i == 50) niveau = niveau + "\x002A";
+                        ComboBoxFMPKTTXG.Items.Add(niveau);
                     }
                     int indicev1 = int.Parse(Form1.MenuEX[77, 1].Substring(5, 3));
                     ComboBoxFMPKTTXG.SelectedIndex = indicev1;
@@ -238,9 +238,9 @@ namespace TorveDex {
                     ComboBoxCWHCSL.SelectedIndex = indicem2;
                     ComboBoxCWOUT.Items.Clear();
                     for (int i = 0; i < 101; i++) {
-                        string poussette = "" + i.ToString();
-                        if (i == 50) poussette = poussette + "\x002A";
-                        ComboBoxCWOUT.Items.Add(poussette);
+                        string niveau = i.ToString();
+                        if (i == 50) niveau = niveau + "\x002A";
+                        ComboBoxCWOUT.Items.Add(niveau);
                     }
                     int indicen2 = int.Parse(Form1.MenuEX[53, 1].Substring(5, 3));
                     ComboBoxCWOUT.SelectedIndex = indicen2;
@@ -292,9 +292,9 @@ namespace TorveDex {
                     ComboBoxDATAPORT.SelectedIndex = indiced2;
                     ComboBoxDATAOUTLV.Items.Clear();
                     for (int i = 0; i < 101; i++) {
-                        string poussette = "" + i.ToString();
-                        if (i == 50) poussette = poussette + "\x002A";
-                        ComboBoxDATAOUTLV.Items.Add(poussette);
+                        string niveau = i.ToString();
+                        if (i == 50) niveau = niveau + "\x002A";
+                        ComboBoxDATAOUTLV.Items.Add(niveau);
                     }
                     int indicee2 = int.Parse(Form1.MenuEX[72, 1].Substring(5, 3));
                     ComboBoxDATAOUTLV.SelectedIndex = indicee2;
@@ -318,9 +318,9 @@ namespace TorveDex {
                     ComboBoxRTTYPOLTX.SelectedIndex = indicen3;
                     ComboBoxRTTYOUTLV.Items.Clear();
                     for (int i = 0; i < 101; i++) {
-                        string poussette = "" + i.ToString();
-                        if (i == 50) poussette = poussette + "\x002A";
-                        ComboBoxRTTYOUTLV.Items.Add(poussette);
+                        string niveau = i.ToString();
+                        if (i == 50) niveau = niveau + "\x002A";
+                        ComboBoxRTTYOUTLV.Items.Add(niveau);
                     }
                     int indiceo3 = int.Parse(Form1.MenuEX[98, 1].Substring(5, 3));
                     ComboBoxRTTYOUTLV.SelectedIndex = indiceo3;
@@ -409,7 +409,7 @@ namespace TorveDex {
                     ComboBoxDGID.Items.AddRange(new object[] {
                         "AUTO\x002A"});
                     for (int i1 = 1; i1 <= 99; i1++) {
-                        string ajout = "" + i1.ToString();
+                        string ajout = i1.ToString();
                         // Single-digit numbers are padded so every numeric item has two
                         // characters, for example 7 becomes "07".
                         if (ajout.Length < 2) {

@@ -563,16 +563,12 @@ namespace TorveDex
 
         private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int n = this.TabControl1.SelectedIndex;
-            int m = this.TabControl1.SelectedIndex;
-            int k = this.TabControl1.SelectedIndex;
-
         }
 
         /// <summary>
-        /// 使用中のリソースをすべてクリーンアップします。
+        /// Nettoyage des ressources utilisées.
         /// </summary>
-        /// <param name="disposing">マネージリソースが破棄される場合 true、破棄されない場合は false です。</param>
+        /// <param name="disposing">true si les ressources managées doivent être supprimées ; sinon, false.</param>
         protected override void Dispose(bool disposing)
         {
             // components may be null, so it is checked before being disposed. base.Dispose must

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-#nullable disable
 namespace TorveDex;
 
 public partial class Form7 : Form
