@@ -8,7 +8,6 @@ namespace TorveDex
 {
     public partial class Form7 : System.Windows.Forms.Form
     {
-#region Vars
         /// <summary>
         /// Must run last: it ends initialisation and resumes every group's layout.
         /// </summary>
@@ -1361,7 +1360,5 @@ namespace TorveDex
             this.ResumeLayout(false);
             this.PerformLayout();
         }
-
-#endregion
     }
 }
