@@ -27,69 +27,52 @@ namespace TorveDex {
                     // For the plain combo boxes, the stored number is used directly as the list
                     // index. If it is past the end of the list, SelectedIndex throws
                     // ArgumentOutOfRangeException and the catch ends the fill.
-                    int indiceg = int.Parse(Form1.MenuEX[118, 1].Substring(5, 2));
-                    ComboBoxPRMEQ1FREQ.SelectedIndex = indiceg;
+                    ComboBoxPRMEQ1FREQ.SelectedIndex = int.Parse(Form1.MenuEX[118, 1].Substring(5, 2));
                     int indiceh = int.Parse(Form1.MenuEX[119, 1].Substring(5, 3));
                     // The three-character slice may carry a sign. Index = |value - 10| maps 10 to
                     // 0, 0 to 10 and -20 to 30. This stays one-to-one only while the stored value
                     // is 10 or less; above 10 the results fold back onto indexes already used.
                     indiceh = Math.Abs(indiceh - 10);
                     ComboBoxPRMEQ1LV.SelectedIndex = indiceh;
-                    int indicei = int.Parse(Form1.MenuEX[120, 1].Substring(5, 2));
                     // The bandwidth lists start at stored value 1, so 1 selects index 0. A stored
                     // 0 gives -1, which a ComboBox accepts as "no selection" rather than throwing.
-                    ComboBoxPRMEQ1BW.SelectedIndex = indicei - 1;
+                    ComboBoxPRMEQ1BW.SelectedIndex = int.Parse(Form1.MenuEX[120, 1].Substring(5, 2)) - 1;
 
-                    int indicej = int.Parse(Form1.MenuEX[121, 1].Substring(5, 2));
-                    ComboBoxPRMEQ2FREQ.SelectedIndex = indicej;
+                    ComboBoxPRMEQ2FREQ.SelectedIndex = int.Parse(Form1.MenuEX[121, 1].Substring(5, 2));
                     int indicek = int.Parse(Form1.MenuEX[122, 1].Substring(5, 3));
                     indicek = Math.Abs(indicek - 10);
                     ComboBoxPRMEQ2LV.SelectedIndex = indicek;
-                    int indicel = int.Parse(Form1.MenuEX[123, 1].Substring(5, 2));
-                    ComboBoxPRMEQ2BW.SelectedIndex = indicel - 1;
+                    ComboBoxPRMEQ2BW.SelectedIndex = int.Parse(Form1.MenuEX[123, 1].Substring(5, 2)) - 1;
 
-                    int indicem = int.Parse(Form1.MenuEX[124, 1].Substring(5, 2));
-                    ComboBoxPRMEQ3FREQ.SelectedIndex = indicem;
+                    ComboBoxPRMEQ3FREQ.SelectedIndex = int.Parse(Form1.MenuEX[124, 1].Substring(5, 2));
                     int indicen = int.Parse(Form1.MenuEX[125, 1].Substring(5, 3));
                     indicen = Math.Abs(indicen - 10);
                     ComboBoxPRMEQ3LV.SelectedIndex = indicen;
-                    int indiceo = int.Parse(Form1.MenuEX[126, 1].Substring(5, 2));
-                    ComboBoxPRMEQ3BW.SelectedIndex = indiceo - 1;
+                    ComboBoxPRMEQ3BW.SelectedIndex = int.Parse(Form1.MenuEX[126, 1].Substring(5, 2)) - 1;
 
-                    int indicep = int.Parse(Form1.MenuEX[127, 1].Substring(5, 2));
-                    ComboBoxPPRMEQ1FREQ.SelectedIndex = indicep;
+                    ComboBoxPPRMEQ1FREQ.SelectedIndex = int.Parse(Form1.MenuEX[127, 1].Substring(5, 2));
                     int indiceq = int.Parse(Form1.MenuEX[128, 1].Substring(5, 3));
                     indiceq = Math.Abs(indiceq - 10);
                     ComboBoxPPRMEQ1LV.SelectedIndex = indiceq;
-                    int indicer = int.Parse(Form1.MenuEX[129, 1].Substring(5, 2));
-                    ComboBoxPPRMEQ1BW.SelectedIndex = indicer - 1;
+                    ComboBoxPPRMEQ1BW.SelectedIndex = int.Parse(Form1.MenuEX[129, 1].Substring(5, 2)) - 1;
 
-                    int indices = int.Parse(Form1.MenuEX[130, 1].Substring(5, 2));
-                    ComboBoxPPRMEQ2FREQ.SelectedIndex = indices;
+                    ComboBoxPPRMEQ2FREQ.SelectedIndex = int.Parse(Form1.MenuEX[130, 1].Substring(5, 2));
                     int indicet = int.Parse(Form1.MenuEX[131, 1].Substring(5, 3));
                     indicet = Math.Abs(indicet - 10);
                     ComboBoxPPRMEQ2LV.SelectedIndex = indicet;
-                    int indiceu = int.Parse(Form1.MenuEX[132, 1].Substring(5, 2));
-                    ComboBoxPPRMEQ2BW.SelectedIndex = indiceu - 1;
+                    ComboBoxPPRMEQ2BW.SelectedIndex = int.Parse(Form1.MenuEX[132, 1].Substring(5, 2)) - 1;
 
-                    int indicev = int.Parse(Form1.MenuEX[133, 1].Substring(5, 2));
-                    ComboBoxPPRMEQ3FREQ.SelectedIndex = indicev;
+                    ComboBoxPPRMEQ3FREQ.SelectedIndex = int.Parse(Form1.MenuEX[133, 1].Substring(5, 2));
                     int indicew = int.Parse(Form1.MenuEX[134, 1].Substring(5, 3));
                     indicew = Math.Abs(indicew - 10);
                     ComboBoxPPRMEQ3LV.SelectedIndex = indicew;
-                    int indicex = int.Parse(Form1.MenuEX[135, 1].Substring(5, 2));
-                    ComboBoxPPRMEQ3BW.SelectedIndex = indicex - 1;
+                    ComboBoxPPRMEQ3BW.SelectedIndex = int.Parse(Form1.MenuEX[135, 1].Substring(5, 2)) - 1;
 
-                    int indicey = int.Parse(Form1.MenuEX[101, 1].Substring(5, 2));
-                    ComboBoxSSBLFREQ.SelectedIndex = indicey;
-                    int indicez = int.Parse(Form1.MenuEX[102, 1].Substring(5, 1));
-                    ComboBoxSSBLSLOPE.SelectedIndex = indicez;
-                    int indicea = int.Parse(Form1.MenuEX[103, 1].Substring(5, 2));
-                    ComboBoxSSBHFREQ.SelectedIndex = indicea;
-                    int indiceb = int.Parse(Form1.MenuEX[104, 1].Substring(5, 1));
-                    ComboBoxSSBHSLOPE.SelectedIndex = indiceb;
-                    int indicec = int.Parse(Form1.MenuEX[105, 1].Substring(5, 1));
-                    ComboBoxSSBMICSLT.SelectedIndex = indicec;
+                    ComboBoxSSBLFREQ.SelectedIndex = int.Parse(Form1.MenuEX[101, 1].Substring(5, 2));
+                    ComboBoxSSBLSLOPE.SelectedIndex = int.Parse(Form1.MenuEX[102, 1].Substring(5, 1));
+                    ComboBoxSSBHFREQ.SelectedIndex = int.Parse(Form1.MenuEX[103, 1].Substring(5, 2));
+                    ComboBoxSSBHSLOPE.SelectedIndex = int.Parse(Form1.MenuEX[104, 1].Substring(5, 1));
+                    ComboBoxSSBMICSLT.SelectedIndex = int.Parse(Form1.MenuEX[105, 1].Substring(5, 1));
                     // The designer items are replaced with 0 to 100 in order, so that item i is
                     // exactly level i and the stored number can be used as the index.
                     ComboBoxSSBOUTLV.Items.Clear();
@@ -103,70 +86,50 @@ namespace TorveDex {
                     }
                     // The level is read three characters wide so that 100 fits. Any value from 0
                     // to 100 selects the matching item.
-                    int indiced = int.Parse(Form1.MenuEX[106, 1].Substring(5, 3));
-                    ComboBoxSSBOUTLV.SelectedIndex = indiced;
-                    int indicee = int.Parse(Form1.MenuEX[107, 1].Substring(5, 1));
-                    ComboBoxSSBPTTSLT.SelectedIndex = indicee;
-                    int indicef = int.Parse(Form1.MenuEX[108, 1].Substring(5, 1));
-                    ComboBoxSSBPRTSLT.SelectedIndex = indicef;
-                    int indiceg1 = int.Parse(Form1.MenuEX[109, 1].Substring(5, 1));
-                    ComboBoxSSBTXBPF.SelectedIndex = indiceg1;
-                    int indiceh1 = int.Parse(Form1.MenuEX[39, 1].Substring(5, 1));
-                    ComboBoxSSBCL.SelectedIndex = indiceh1;
-                    int indicei1 = int.Parse(Form1.MenuEX[40, 1].Substring(5, 2));
-                    ComboBoxAMLCFR.SelectedIndex = indicei1;
-                    int indicej1 = int.Parse(Form1.MenuEX[41, 1].Substring(5, 1));
-                    ComboBoxAMLCSL.SelectedIndex = indicej1;
-                    int indicek1 = int.Parse(Form1.MenuEX[42, 1].Substring(5, 2));
-                    ComboBoxAMHCFR.SelectedIndex = indicek1;
-                    int indicel1 = int.Parse(Form1.MenuEX[43, 1].Substring(5, 1));
-                    ComboBoxAMHCSL.SelectedIndex = indicel1;
-                    int indicem1 = int.Parse(Form1.MenuEX[44, 1].Substring(5, 1));
-                    ComboBoxAMMIC.SelectedIndex = indicem1;
+                    ComboBoxSSBOUTLV.SelectedIndex = int.Parse(Form1.MenuEX[106, 1].Substring(5, 3));
+                    ComboBoxSSBPTTSLT.SelectedIndex = int.Parse(Form1.MenuEX[107, 1].Substring(5, 1));
+                    ComboBoxSSBPRTSLT.SelectedIndex = int.Parse(Form1.MenuEX[108, 1].Substring(5, 1));
+                    ComboBoxSSBTXBPF.SelectedIndex = int.Parse(Form1.MenuEX[109, 1].Substring(5, 1));
+                    ComboBoxSSBCL.SelectedIndex = int.Parse(Form1.MenuEX[39, 1].Substring(5, 1));
+                    ComboBoxAMLCFR.SelectedIndex = int.Parse(Form1.MenuEX[40, 1].Substring(5, 2));
+                    ComboBoxAMLCSL.SelectedIndex = int.Parse(Form1.MenuEX[41, 1].Substring(5, 1));
+                    ComboBoxAMHCFR.SelectedIndex = int.Parse(Form1.MenuEX[42, 1].Substring(5, 2));
+                    ComboBoxAMHCSL.SelectedIndex = int.Parse(Form1.MenuEX[43, 1].Substring(5, 1));
+                    ComboBoxAMMIC.SelectedIndex = int.Parse(Form1.MenuEX[44, 1].Substring(5, 1));
                     ComboBoxAMOUT.Items.Clear();
                     for (int i = 0; i < 101; i++) {
                         string niveau = i.ToString();
                         if (i == 50) niveau = niveau + "\x002A";
                         ComboBoxAMOUT.Items.Add(niveau);
                     }
-                    int indicen1 = int.Parse(Form1.MenuEX[45, 1].Substring(5, 3));
-                    ComboBoxAMOUT.SelectedIndex = indicen1;
-                    int indiceo1 = int.Parse(Form1.MenuEX[46, 1].Substring(5, 1));
-                    ComboBoxAMPTT.SelectedIndex = indiceo1;
-                    int indicep1 = int.Parse(Form1.MenuEX[47, 1].Substring(5, 1));
-                    ComboBoxAMPRT.SelectedIndex = indicep1;
+                    ComboBoxAMOUT.SelectedIndex = int.Parse(Form1.MenuEX[45, 1].Substring(5, 3));
+                    ComboBoxAMPTT.SelectedIndex = int.Parse(Form1.MenuEX[46, 1].Substring(5, 1));
+                    ComboBoxAMPRT.SelectedIndex = int.Parse(Form1.MenuEX[47, 1].Substring(5, 1));
                     ComboBoxAMDTG.Items.Clear();
                     for (int i = 0; i < 101; i++) {
                         string niveau = i.ToString();
                         if (i == 50) niveau = niveau + "\x002A";
                         ComboBoxAMDTG.Items.Add(niveau);
                     }
-                    int indiceq1 = int.Parse(Form1.MenuEX[48, 1].Substring(5, 3));
-                    ComboBoxAMDTG.SelectedIndex = indiceq1;
-                    int indicer1 = int.Parse(Form1.MenuEX[73, 1].Substring(5, 1));
-                    ComboBoxFMMIC.SelectedIndex = indicer1;
+                    ComboBoxAMDTG.SelectedIndex = int.Parse(Form1.MenuEX[48, 1].Substring(5, 3));
+                    ComboBoxFMMIC.SelectedIndex = int.Parse(Form1.MenuEX[73, 1].Substring(5, 1));
                     ComboBoxFMOUT.Items.Clear();
                     for (int i = 0; i < 101; i++) {
                         string niveau = i.ToString();
                         if (i == 50) niveau = niveau + "\x002A";
                         ComboBoxFMOUT.Items.Add(niveau);
                     }
-                    int indices1 = int.Parse(Form1.MenuEX[74, 1].Substring(5, 3));
-                    ComboBoxFMOUT.SelectedIndex = indices1;
-                    int indicet1 = int.Parse(Form1.MenuEX[75, 1].Substring(5, 1));
-                    ComboBoxFMPKTPTT.SelectedIndex = indicet1;
-                    int indiceu1 = int.Parse(Form1.MenuEX[76, 1].Substring(5, 1));
-                    ComboBoxPKTPRT.SelectedIndex = indiceu1;
+                    ComboBoxFMOUT.SelectedIndex = int.Parse(Form1.MenuEX[74, 1].Substring(5, 3));
+                    ComboBoxFMPKTPTT.SelectedIndex = int.Parse(Form1.MenuEX[75, 1].Substring(5, 1));
+                    ComboBoxPKTPRT.SelectedIndex = int.Parse(Form1.MenuEX[76, 1].Substring(5, 1));
                     ComboBoxFMPKTTXG.Items.Clear();
                     for (int i = 0; i < 101; i++) {
                         string niveau = i.ToString();
                         if (i == 50) niveau = niveau + "\x002A";
                         ComboBoxFMPKTTXG.Items.Add(niveau);
                     }
-                    int indicev1 = int.Parse(Form1.MenuEX[77, 1].Substring(5, 3));
-                    ComboBoxFMPKTTXG.SelectedIndex = indicev1;
-                    int indicew1 = int.Parse(Form1.MenuEX[78, 1].Substring(5, 1));
-                    ComboBoxFMPKTMD.SelectedIndex = indicew1;
+                    ComboBoxFMPKTTXG.SelectedIndex = int.Parse(Form1.MenuEX[77, 1].Substring(5, 3));
+                    ComboBoxFMPKTMD.SelectedIndex = int.Parse(Form1.MenuEX[78, 1].Substring(5, 1));
                     // Four characters are read so that the largest offsets fit.
                     // NumericUpDown.Value throws ArgumentOutOfRangeException when the number is
                     // outside the control's Minimum/Maximum, and that also ends the fill through
@@ -210,53 +173,39 @@ namespace TorveDex {
                     } else if (indicec1 == 1) {
                         CheckBoxARS430.Checked = true;
                     }
-                    int indiced1 = int.Parse(Form1.MenuEX[85, 1].Substring(5, 1));
-                    ComboBoxFMPKDCSP.SelectedIndex = indiced1;
-                    int indicee1 = int.Parse(Form1.MenuEX[11, 1].Substring(5, 1));
-                    ComboBoxCWKEYTYPE.SelectedIndex = indicee1;
-                    int indicef1 = int.Parse(Form1.MenuEX[12, 1].Substring(5, 1));
-                    ComboBoxCWKDD.SelectedIndex = indicef1;
-                    int indiceg2 = int.Parse(Form1.MenuEX[13, 1].Substring(5, 2));
+                    ComboBoxFMPKDCSP.SelectedIndex = int.Parse(Form1.MenuEX[85, 1].Substring(5, 1));
+                    ComboBoxCWKEYTYPE.SelectedIndex = int.Parse(Form1.MenuEX[11, 1].Substring(5, 1));
+                    ComboBoxCWKDD.SelectedIndex = int.Parse(Form1.MenuEX[12, 1].Substring(5, 1));
                     // The weight list starts at stored value 25, so 25 selects index 0 and 45
                     // selects index 20. Values below 25 give a negative index: -1 clears the
                     // selection, and anything lower throws.
-                    ComboBoxCWWEIGHT.SelectedIndex = indiceg2 - 25;
+                    ComboBoxCWWEIGHT.SelectedIndex = int.Parse(Form1.MenuEX[13, 1].Substring(5, 2)) - 25;
                     int indiceh2 = int.Parse(Form1.MenuEX[14, 1].Substring(5, 3));
                     NumericUpDownCWBI.Value = indiceh2;
                     if (indiceh2 == 0) {
                         NumericUpDownCWBI.ForeColor = System.Drawing.Color.Red;
                     } else NumericUpDownCWBI.ForeColor = System.Drawing.Color.Black;
-                    int indicei2 = int.Parse(Form1.MenuEX[15, 1].Substring(5, 1));
-                    ComboBoxCWNumST.SelectedIndex = indicei2;
-                    int indicej2 = int.Parse(Form1.MenuEX[49, 1].Substring(5, 2));
-                    ComboBoxCWLCFR.SelectedIndex = indicej2;
-                    int indicek2 = int.Parse(Form1.MenuEX[50, 1].Substring(5, 1));
-                    ComboBoxCWLCSL.SelectedIndex = indicek2;
-                    int indicel2 = int.Parse(Form1.MenuEX[51, 1].Substring(5, 2));
-                    ComboBoxCWHCFR.SelectedIndex = indicel2;
-                    int indicem2 = int.Parse(Form1.MenuEX[52, 1].Substring(5, 1));
-                    ComboBoxCWHCSL.SelectedIndex = indicem2;
+                    ComboBoxCWNumST.SelectedIndex = int.Parse(Form1.MenuEX[15, 1].Substring(5, 1));
+                    ComboBoxCWLCFR.SelectedIndex = int.Parse(Form1.MenuEX[49, 1].Substring(5, 2));
+                    ComboBoxCWLCSL.SelectedIndex = int.Parse(Form1.MenuEX[50, 1].Substring(5, 1));
+                    ComboBoxCWHCFR.SelectedIndex = int.Parse(Form1.MenuEX[51, 1].Substring(5, 2));
+                    ComboBoxCWHCSL.SelectedIndex = int.Parse(Form1.MenuEX[52, 1].Substring(5, 1));
                     ComboBoxCWOUT.Items.Clear();
                     for (int i = 0; i < 101; i++) {
                         string niveau = i.ToString();
                         if (i == 50) niveau = niveau + "\x002A";
                         ComboBoxCWOUT.Items.Add(niveau);
                     }
-                    int indicen2 = int.Parse(Form1.MenuEX[53, 1].Substring(5, 3));
-                    ComboBoxCWOUT.SelectedIndex = indicen2;
-                    int indiceo2 = int.Parse(Form1.MenuEX[54, 1].Substring(5, 1));
-                    ComboBoxCWATMD.SelectedIndex = indiceo2;
-                    int indicep2 = int.Parse(Form1.MenuEX[55, 1].Substring(5, 1));
-                    ComboBoxCWBKIN.SelectedIndex = indicep2;
+                    ComboBoxCWOUT.SelectedIndex = int.Parse(Form1.MenuEX[53, 1].Substring(5, 3));
+                    ComboBoxCWATMD.SelectedIndex = int.Parse(Form1.MenuEX[54, 1].Substring(5, 1));
+                    ComboBoxCWBKIN.SelectedIndex = int.Parse(Form1.MenuEX[55, 1].Substring(5, 1));
                     int indiceq2 = int.Parse(Form1.MenuEX[56, 1].Substring(5, 4));
                     NumericUpDownCWBKDel.Value = indiceq2;
                     if (indiceq2 == 200) {
                         NumericUpDownCWBKDel.ForeColor = System.Drawing.Color.Red;
                     } else NumericUpDownCWBKDel.ForeColor = System.Drawing.Color.Black;
-                    int indicer2 = int.Parse(Form1.MenuEX[57, 1].Substring(5, 1));
-                    ComboBoxCWWAS.SelectedIndex = indicer2;
-                    int indices2 = int.Parse(Form1.MenuEX[58, 1].Substring(5, 1));
-                    ComboBoxCWFRDISP.SelectedIndex = indices2;
+                    ComboBoxCWWAS.SelectedIndex = int.Parse(Form1.MenuEX[57, 1].Substring(5, 1));
+                    ComboBoxCWFRDISP.SelectedIndex = int.Parse(Form1.MenuEX[58, 1].Substring(5, 1));
                     int indicet2 = int.Parse(Form1.MenuEX[61, 1].Substring(5, 1));
                     // The label is shown for every data mode except 0. It is set before the index,
                     // so it reflects the stored mode even if the index then throws.
@@ -264,8 +213,7 @@ namespace TorveDex {
                         labelFLMD.Visible = false;
                     } else labelFLMD.Visible = true;
                     ComboBoxDATAMD.SelectedIndex = indicet2;
-                    int indiceu2 = int.Parse(Form1.MenuEX[62, 1].Substring(5, 1));
-                    ComboBoxPSKTONE.SelectedIndex = indiceu2;
+                    ComboBoxPSKTONE.SelectedIndex = int.Parse(Form1.MenuEX[62, 1].Substring(5, 1));
                     int indicev2 = int.Parse(Form1.MenuEX[63, 1].Substring(5, 5));
                     NumericUpDownDATAOD.Value = indicev2;
                     if (indicev2 == 0) {
@@ -276,58 +224,38 @@ namespace TorveDex {
                     if (indicew2 == 0) {
                         NumericUpDownDATAOS.ForeColor = System.Drawing.Color.Red;
                     } else NumericUpDownDATAOS.ForeColor = System.Drawing.Color.Black;
-                    int indicex2 = int.Parse(Form1.MenuEX[65, 1].Substring(5, 2));
-                    ComboBoxDATALFREQ.SelectedIndex = indicex2;
-                    int indicey2 = int.Parse(Form1.MenuEX[66, 1].Substring(5, 1));
-                    ComboBoxDATALSLOPE.SelectedIndex = indicey2;
-                    int indicez2 = int.Parse(Form1.MenuEX[67, 1].Substring(5, 2));
-                    ComboBoxDATAHFREQ.SelectedIndex = indicez2;
-                    int indicea2 = int.Parse(Form1.MenuEX[68, 1].Substring(5, 1));
-                    ComboBoxDATAHSLOPE.SelectedIndex = indicea2;
-                    int indiceb2 = int.Parse(Form1.MenuEX[69, 1].Substring(5, 1));
-                    ComboBoxDATAIN.SelectedIndex = indiceb2;
-                    int indicec2 = int.Parse(Form1.MenuEX[70, 1].Substring(5, 1));
-                    ComboBoxDATAPTT.SelectedIndex = indicec2;
-                    int indiced2 = int.Parse(Form1.MenuEX[71, 1].Substring(5, 1));
-                    ComboBoxDATAPORT.SelectedIndex = indiced2;
+                    ComboBoxDATALFREQ.SelectedIndex = int.Parse(Form1.MenuEX[65, 1].Substring(5, 2));
+                    ComboBoxDATALSLOPE.SelectedIndex = int.Parse(Form1.MenuEX[66, 1].Substring(5, 1));
+                    ComboBoxDATAHFREQ.SelectedIndex = int.Parse(Form1.MenuEX[67, 1].Substring(5, 2));
+                    ComboBoxDATAHSLOPE.SelectedIndex = int.Parse(Form1.MenuEX[68, 1].Substring(5, 1));
+                    ComboBoxDATAIN.SelectedIndex = int.Parse(Form1.MenuEX[69, 1].Substring(5, 1));
+                    ComboBoxDATAPTT.SelectedIndex = int.Parse(Form1.MenuEX[70, 1].Substring(5, 1));
+                    ComboBoxDATAPORT.SelectedIndex = int.Parse(Form1.MenuEX[71, 1].Substring(5, 1));
                     ComboBoxDATAOUTLV.Items.Clear();
                     for (int i = 0; i < 101; i++) {
                         string niveau = i.ToString();
                         if (i == 50) niveau = niveau + "\x002A";
                         ComboBoxDATAOUTLV.Items.Add(niveau);
                     }
-                    int indicee2 = int.Parse(Form1.MenuEX[72, 1].Substring(5, 3));
-                    ComboBoxDATAOUTLV.SelectedIndex = indicee2;
-                    int indicef2 = int.Parse(Form1.MenuEX[59, 1].Substring(5, 1));
-                    ComboBoxRTTYPCK.SelectedIndex = indicef2;
-                    int indiceg3 = int.Parse(Form1.MenuEX[60, 1].Substring(5, 1));
-                    ComboBoxRTTYQSKD.SelectedIndex = indiceg3;
-                    int indiceh3 = int.Parse(Form1.MenuEX[91, 1].Substring(5, 2));
-                    ComboBoxRTTYLFREQ.SelectedIndex = indiceh3;
-                    int indicei3 = int.Parse(Form1.MenuEX[92, 1].Substring(5, 1));
-                    ComboBoxRTTYLSLOPE.SelectedIndex = indicei3;
-                    int indicej3 = int.Parse(Form1.MenuEX[93, 1].Substring(5, 2));
-                    ComboBoxRTTYHFREQ.SelectedIndex = indicej3;
-                    int indicek3 = int.Parse(Form1.MenuEX[94, 1].Substring(5, 1));
-                    ComboBoxRTTYHSLOPE.SelectedIndex = indicek3;
-                    int indicel3 = int.Parse(Form1.MenuEX[95, 1].Substring(5, 1));
-                    ComboBoxRTTYSHIFTP.SelectedIndex = indicel3;
-                    int indicem3 = int.Parse(Form1.MenuEX[96, 1].Substring(5, 1));
-                    ComboBoxRTTYPOLRX.SelectedIndex = indicem3;
-                    int indicen3 = int.Parse(Form1.MenuEX[97, 1].Substring(5, 1));
-                    ComboBoxRTTYPOLTX.SelectedIndex = indicen3;
+                    ComboBoxDATAOUTLV.SelectedIndex = int.Parse(Form1.MenuEX[72, 1].Substring(5, 3));
+                    ComboBoxRTTYPCK.SelectedIndex = int.Parse(Form1.MenuEX[59, 1].Substring(5, 1));
+                    ComboBoxRTTYQSKD.SelectedIndex = int.Parse(Form1.MenuEX[60, 1].Substring(5, 1));
+                    ComboBoxRTTYLFREQ.SelectedIndex = int.Parse(Form1.MenuEX[91, 1].Substring(5, 2));
+                    ComboBoxRTTYLSLOPE.SelectedIndex = int.Parse(Form1.MenuEX[92, 1].Substring(5, 1));
+                    ComboBoxRTTYHFREQ.SelectedIndex = int.Parse(Form1.MenuEX[93, 1].Substring(5, 2));
+                    ComboBoxRTTYHSLOPE.SelectedIndex = int.Parse(Form1.MenuEX[94, 1].Substring(5, 1));
+                    ComboBoxRTTYSHIFTP.SelectedIndex = int.Parse(Form1.MenuEX[95, 1].Substring(5, 1));
+                    ComboBoxRTTYPOLRX.SelectedIndex = int.Parse(Form1.MenuEX[96, 1].Substring(5, 1));
+                    ComboBoxRTTYPOLTX.SelectedIndex = int.Parse(Form1.MenuEX[97, 1].Substring(5, 1));
                     ComboBoxRTTYOUTLV.Items.Clear();
                     for (int i = 0; i < 101; i++) {
                         string niveau = i.ToString();
                         if (i == 50) niveau = niveau + "\x002A";
                         ComboBoxRTTYOUTLV.Items.Add(niveau);
                     }
-                    int indiceo3 = int.Parse(Form1.MenuEX[98, 1].Substring(5, 3));
-                    ComboBoxRTTYOUTLV.SelectedIndex = indiceo3;
-                    int indicep3 = int.Parse(Form1.MenuEX[99, 1].Substring(5, 1));
-                    ComboBoxRTTYSHIFTFR.SelectedIndex = indicep3;
-                    int indiceq3 = int.Parse(Form1.MenuEX[100, 1].Substring(5, 1));
-                    ComboBoxRTTYMFREQ.SelectedIndex = indiceq3;
+                    ComboBoxRTTYOUTLV.SelectedIndex = int.Parse(Form1.MenuEX[98, 1].Substring(5, 3));
+                    ComboBoxRTTYSHIFTFR.SelectedIndex = int.Parse(Form1.MenuEX[99, 1].Substring(5, 1));
+                    ComboBoxRTTYMFREQ.SelectedIndex = int.Parse(Form1.MenuEX[100, 1].Substring(5, 1));
                     int indicer3 = int.Parse(Form1.MenuEX[136, 1].Substring(5, 3));
                     NumericUpDownPWHF.Value = indicer3;
                     if (indicer3 == 100) {
@@ -348,8 +276,7 @@ namespace TorveDex {
                     if (indiceu3 == 50) {
                         NumericUpDownPW430.ForeColor = System.Drawing.Color.Red;
                     } else NumericUpDownPW430.ForeColor = System.Drawing.Color.Black;
-                    int indicev3 = int.Parse(Form1.MenuEX[141, 1].Substring(5, 1));
-                    ComboBoxVOXSEL.SelectedIndex = indicev3;
+                    ComboBoxVOXSEL.SelectedIndex = int.Parse(Form1.MenuEX[141, 1].Substring(5, 1));
                     int indicew3 = int.Parse(Form1.MenuEX[142, 1].Substring(5, 3));
                     NumericUpDownVOXGAIN.Value = indicew3;
                     if (indicew3 == 50) {
@@ -380,16 +307,14 @@ namespace TorveDex {
                     if (indiceb3 == 0) {
                         NumericUpDownAtDVOXGAIN.ForeColor = System.Drawing.Color.Red;
                     } else NumericUpDownAtDVOXGAIN.ForeColor = System.Drawing.Color.Black;
-                    int indicec3 = int.Parse(Form1.MenuEX[89, 1].Substring(5, 1));
-                    ComboBoxWRAMS.SelectedIndex = indicec3;
+                    ComboBoxWRAMS.SelectedIndex = int.Parse(Form1.MenuEX[89, 1].Substring(5, 1));
                     int indiced3 = int.Parse(Form1.MenuEX[90, 1].Substring(5, 1));
                     if (indiced3 == 0) {
                         CheckBoxWRSTBEEP.Checked = false;
                     } else if (indiced3 == 1) {
                         CheckBoxWRSTBEEP.Checked = true;
                     }
-                    int indicee3 = int.Parse(Form1.MenuEX[151, 1].Substring(5, 1));
-                    ComboBoxWRSHST.SelectedIndex = indicee3;
+                    ComboBoxWRSHST.SelectedIndex = int.Parse(Form1.MenuEX[151, 1].Substring(5, 1));
                     // Eight digits are taken. Only the first three, the next three and the next
                     // two are used below, and the text always ends in a literal "0".
                     string frequence = Form1.MenuEX[150, 1].Substring(5, 8);
@@ -397,12 +322,9 @@ namespace TorveDex {
                     // than eight characters throws from Substring and ends the fill.
                     string freqgen = frequence.Substring(0, 3) + "." + frequence.Substring(3, 3) + "." + frequence.Substring(6, 2) + "0";
                     TextBoxWRPRSFRQ.Text = freqgen;
-                    int indicef3 = int.Parse(Form1.MenuEX[149, 1].Substring(5, 1));
-                    ComboBoxWRPRT.SelectedIndex = indicef3;
-                    int indiceg4 = int.Parse(Form1.MenuEX[87, 1].Substring(5, 1));
-                    ComboBoxGMDISP.SelectedIndex = indiceg4;
-                    int indiceh4 = int.Parse(Form1.MenuEX[88, 1].Substring(5, 1));
-                    ComboBoxGMDIST.SelectedIndex = indiceh4;
+                    ComboBoxWRPRT.SelectedIndex = int.Parse(Form1.MenuEX[149, 1].Substring(5, 1));
+                    ComboBoxGMDISP.SelectedIndex = int.Parse(Form1.MenuEX[87, 1].Substring(5, 1));
+                    ComboBoxGMDIST.SelectedIndex = int.Parse(Form1.MenuEX[88, 1].Substring(5, 1));
                     ComboBoxDGID.Items.Clear();
                     // Index 0 is "AUTO*" and indexes 1 to 99 are "01" to "99". The stored number
                     // therefore selects its own two-digit label, and 0 selects AUTO.
@@ -418,22 +340,17 @@ namespace TorveDex {
                         ComboBoxDGID.Items.Add(ajout);
                     }
                     // Valid stored values are 0 to 99, because the list holds 100 items.
-                    int indicei4 = int.Parse(Form1.MenuEX[152, 1].Substring(5, 3));
-                    ComboBoxDGID.SelectedIndex = indicei4;
-                    int indicej4 = int.Parse(Form1.MenuEX[3, 1].Substring(5, 1));
-                    ComboBoxDISPLHF.SelectedIndex = indicej4;
-                    int indicek4 = int.Parse(Form1.MenuEX[4, 1].Substring(5, 1));
-                    ComboBoxDISPLMYC.SelectedIndex = indicek4;
-                    int indicel4 = int.Parse(Form1.MenuEX[6, 1].Substring(5, 1));
-                    ComboBoxDISPLDIMLED.SelectedIndex = indicel4;
+                    ComboBoxDGID.SelectedIndex = int.Parse(Form1.MenuEX[152, 1].Substring(5, 3));
+                    ComboBoxDISPLHF.SelectedIndex = int.Parse(Form1.MenuEX[3, 1].Substring(5, 1));
+                    ComboBoxDISPLMYC.SelectedIndex = int.Parse(Form1.MenuEX[4, 1].Substring(5, 1));
+                    ComboBoxDISPLDIMLED.SelectedIndex = int.Parse(Form1.MenuEX[6, 1].Substring(5, 1));
                     int indicem4 = int.Parse(Form1.MenuEX[7, 1].Substring(5, 2));
                     NumericUpDownDISPLDTFT.Value = indicem4;
                     if (indicem4 == 8) {
                         NumericUpDownDISPLDTFT.ForeColor = System.Drawing.Color.Red;
                     } else
                         NumericUpDownDISPLDTFT.ForeColor = System.Drawing.Color.Black;
-                    int indicen4 = int.Parse(Form1.MenuEX[8, 1].Substring(5, 1));
-                    ComboBoxDISPLBAR.SelectedIndex = indicen4;
+                    ComboBoxDISPLBAR.SelectedIndex = int.Parse(Form1.MenuEX[8, 1].Substring(5, 1));
                     // The four display menus at entries 114 to 117 mean different things for the
                     // two identification strings, so the lists, labels, tooltips and read widths
                     // all change per model. If neither string matches, these four controls keep
@@ -446,8 +363,7 @@ namespace TorveDex {
                         "SPECTRUM\x002A",
                         "WATER FALL",
                         " "});
-                        int indiceo4 = int.Parse(Form1.MenuEX[114, 1].Substring(5, 1));
-                        ComboBoxDISPLSCPMD.SelectedIndex = indiceo4;
+                        ComboBoxDISPLSCPMD.SelectedIndex = int.Parse(Form1.MenuEX[114, 1].Substring(5, 1));
                         LabelSCPSPCY.Text = "SCP SPAN FREQ";
                         ComboBoxSCPSPCY.Items.Clear();
                         ComboBoxSCPSPCY.Items.AddRange(new object[] {
@@ -458,8 +374,7 @@ namespace TorveDex {
                         "1000 KHz"});
                         // Entry 115 is read two characters wide here. The list starts at stored
                         // value 3, so "03" selects "50 KHz" and "04" selects "100 KHz".
-                        int indicep4 = int.Parse(Form1.MenuEX[115, 1].Substring(5, 2));
-                        ComboBoxSCPSPCY.SelectedIndex = indicep4 - 3;
+                        ComboBoxSCPSPCY.SelectedIndex = int.Parse(Form1.MenuEX[115, 1].Substring(5, 2)) - 3;
                         LabelASCDSP.Text = "SPECTRUM COLOR";
                         toolTip1.SetToolTip(ComboBoxASCDSP, "117 SPECTRUM COLOR");
                         ComboBoxASCDSP.Items.Clear();
@@ -471,8 +386,7 @@ namespace TorveDex {
                         "PURPLE",
                         "RED",
                         "SKY BLUE"});
-                        int indiceq4 = int.Parse(Form1.MenuEX[116, 1].Substring(5, 1));
-                        ComboBoxASCDSP.SelectedIndex = indiceq4;
+                        ComboBoxASCDSP.SelectedIndex = int.Parse(Form1.MenuEX[116, 1].Substring(5, 1));
                         LabelSCPSPFR.Text = "WATER FALL COLOR";
                         toolTip1.SetToolTip(ComboBoxSCPSPFR, "118 WATER FALL COLOR");
                         ComboBoxSCPSPFR.Items.Clear();
@@ -485,16 +399,14 @@ namespace TorveDex {
                         "RED",
                         "SKY BLUE",
                         "MULTI\x002A"});
-                        int indicer4 = int.Parse(Form1.MenuEX[117, 1].Substring(5, 1));
-                        ComboBoxSCPSPFR.SelectedIndex = indicer4;
+                        ComboBoxSCPSPFR.SelectedIndex = int.Parse(Form1.MenuEX[117, 1].Substring(5, 1));
                     } else if (Form1.IdentificationFT991 == "ID0570;") {
                         ComboBoxDISPLSCPMD.Items.Clear();
                         ComboBoxDISPLSCPMD.Items.AddRange(new object[] {
                         "SPECTRUM\x002A",
                         "WATER FALL",
                         "WATER FALL2"});
-                        int indices4 = int.Parse(Form1.MenuEX[114, 1].Substring(5, 1));
-                        ComboBoxDISPLSCPMD.SelectedIndex = indices4;
+                        ComboBoxDISPLSCPMD.SelectedIndex = int.Parse(Form1.MenuEX[114, 1].Substring(5, 1));
                         LabelSCPSPCY.Text = "SCP START CYCLE";
                         ComboBoxSCPSPCY.Items.Clear();
                         ComboBoxSCPSPCY.Items.AddRange(new object[] {
@@ -504,8 +416,7 @@ namespace TorveDex {
                         "10 sec"});
                         // The same entry 115 is read as one character for this model, and the
                         // stored number is used directly as the index.
-                        int indicet4 = int.Parse(Form1.MenuEX[115, 1].Substring(5, 1));
-                        ComboBoxSCPSPCY.SelectedIndex = indicet4;
+                        ComboBoxSCPSPCY.SelectedIndex = int.Parse(Form1.MenuEX[115, 1].Substring(5, 1));
                         LabelASCDSP.Text = "ASC DIAL SPEED";
                         toolTip1.SetToolTip(ComboBoxASCDSP, "117 ASC DIAL SPEED");
 
@@ -517,8 +428,7 @@ namespace TorveDex {
                         "2KHz/sec",
                         "4KHz/sec\x002A",
                         "DISABLE"});
-                        int indiceu4 = int.Parse(Form1.MenuEX[116, 1].Substring(5, 1));
-                        ComboBoxASCDSP.SelectedIndex = indiceu4;
+                        ComboBoxASCDSP.SelectedIndex = int.Parse(Form1.MenuEX[116, 1].Substring(5, 1));
                         LabelSCPSPFR.Text = "SPC SPAN FREQ";
                         toolTip1.SetToolTip(ComboBoxSCPSPFR, "118 SPC SPAN FREQ");
                         ComboBoxSCPSPFR.Items.Clear();
@@ -530,18 +440,15 @@ namespace TorveDex {
                         "1000KHz"});
                         // Same rule as entry 115 for the other model: stored 3 is index 0, so "05"
                         // selects "200KHz".
-                        int indicev4 = int.Parse(Form1.MenuEX[117, 1].Substring(5, 2));
-                        ComboBoxSCPSPFR.SelectedIndex = indicev4 - 3;
+                        ComboBoxSCPSPFR.SelectedIndex = int.Parse(Form1.MenuEX[117, 1].Substring(5, 2)) - 3;
                     }
-                    int indicew4 = int.Parse(Form1.MenuEX[140, 1].Substring(5, 1));
-                    ComboBoxDISPLTUN.SelectedIndex = indicew4;
+                    ComboBoxDISPLTUN.SelectedIndex = int.Parse(Form1.MenuEX[140, 1].Substring(5, 1));
                     int indicex4 = int.Parse(Form1.MenuEX[25, 1].Substring(5, 3));
                     NumericUpDownDSPLBLV.Value = indicex4;
                     if (indicex4 == 50) {
                         NumericUpDownDSPLBLV.ForeColor = System.Drawing.Color.Red;
                     } else NumericUpDownDSPLBLV.ForeColor = System.Drawing.Color.Black;
-                    int indicey4 = int.Parse(Form1.MenuEX[35, 1].Substring(5, 2));
-                    ComboBoxDISPTXTOT.SelectedIndex = indicey4;
+                    ComboBoxDISPTXTOT.SelectedIndex = int.Parse(Form1.MenuEX[35, 1].Substring(5, 2));
                     int indicez4 = int.Parse(Form1.MenuEX[33, 1].Substring(5, 1));
                     if (indicez4 == 0) {
                         CheckBoxMEMG.Checked = false;
@@ -563,17 +470,14 @@ namespace TorveDex {
                     if (indicec4 == 3000) {
                         NumericUpDownAGCSD.ForeColor = System.Drawing.Color.Red;
                     } else NumericUpDownAGCSD.ForeColor = System.Drawing.Color.Black;
-                    int indiced4 = int.Parse(Form1.MenuEX[22, 1].Substring(5, 1));
-                    ComboBoxNBW.SelectedIndex = indiced4;
-                    int indicee4 = int.Parse(Form1.MenuEX[23, 1].Substring(5, 1));
-                    ComboBoxNBdB.SelectedIndex = indicee4;
+                    ComboBoxNBW.SelectedIndex = int.Parse(Form1.MenuEX[22, 1].Substring(5, 1));
+                    ComboBoxNBdB.SelectedIndex = int.Parse(Form1.MenuEX[23, 1].Substring(5, 1));
                     int indicef4 = int.Parse(Form1.MenuEX[24, 1].Substring(5, 2));
                     NumericUpDownNBLV.Value = indicef4;
                     if (indicef4 == 5) {
                         NumericUpDownNBLV.ForeColor = System.Drawing.Color.Red;
                     } else NumericUpDownNBLV.ForeColor = System.Drawing.Color.Black;
-                    int indiceg5 = int.Parse(Form1.MenuEX[110, 1].Substring(5, 1));
-                    ComboBoxAPFW.SelectedIndex = indiceg5;
+                    ComboBoxAPFW.SelectedIndex = int.Parse(Form1.MenuEX[110, 1].Substring(5, 1));
                     // The three-character slice may hold a leading minus sign, which int.Parse
                     // accepts. That is how the red default of -15 can be matched.
                     int indiceh5 = int.Parse(Form1.MenuEX[111, 1].Substring(5, 3));
@@ -586,29 +490,20 @@ namespace TorveDex {
                     if (indicei5 == 10) {
                         NumericUpDownCNW.ForeColor = System.Drawing.Color.Red;
                     } else NumericUpDownCNW.ForeColor = System.Drawing.Color.Black;
-                    int indicej5 = int.Parse(Form1.MenuEX[113, 1].Substring(5, 1));
-                    ComboBoxIFNW.SelectedIndex = indicej5;
-                    int indicek5 = int.Parse(Form1.MenuEX[27, 1].Substring(5, 1));
-                    ComboBoxCATGPS.SelectedIndex = indicek5;
-                    int indicel5 = int.Parse(Form1.MenuEX[28, 1].Substring(5, 1));
-                    ComboBoxCAT232RT.SelectedIndex = indicel5;
-                    int indicem5 = int.Parse(Form1.MenuEX[29, 1].Substring(5, 1));
-                    ComboBoxCAT232CTOT.SelectedIndex = indicem5;
-                    int indicen5 = int.Parse(Form1.MenuEX[30, 1].Substring(5, 1));
-                    ComboBoxCATRATE.SelectedIndex = indicen5;
-                    int indiceo5 = int.Parse(Form1.MenuEX[31, 1].Substring(5, 1));
-                    ComboBoxCATTOT.SelectedIndex = indiceo5;
-                    int indicep5 = int.Parse(Form1.MenuEX[32, 1].Substring(5, 1));
-                    ComboBoxCATRTS.SelectedIndex = indicep5;
+                    ComboBoxIFNW.SelectedIndex = int.Parse(Form1.MenuEX[113, 1].Substring(5, 1));
+                    ComboBoxCATGPS.SelectedIndex = int.Parse(Form1.MenuEX[27, 1].Substring(5, 1));
+                    ComboBoxCAT232RT.SelectedIndex = int.Parse(Form1.MenuEX[28, 1].Substring(5, 1));
+                    ComboBoxCAT232CTOT.SelectedIndex = int.Parse(Form1.MenuEX[29, 1].Substring(5, 1));
+                    ComboBoxCATRATE.SelectedIndex = int.Parse(Form1.MenuEX[30, 1].Substring(5, 1));
+                    ComboBoxCATTOT.SelectedIndex = int.Parse(Form1.MenuEX[31, 1].Substring(5, 1));
+                    ComboBoxCATRTS.SelectedIndex = int.Parse(Form1.MenuEX[32, 1].Substring(5, 1));
                     int indiceq5 = int.Parse(Form1.MenuEX[34, 1].Substring(5, 3));
                     NumericUpDownQSF.Value = indiceq5;
                     if (indiceq5 == 5) {
                         NumericUpDownQSF.ForeColor = System.Drawing.Color.Red;
                     } else NumericUpDownQSF.ForeColor = System.Drawing.Color.Black;
-                    int indicer5 = int.Parse(Form1.MenuEX[36, 1].Substring(5, 1));
-                    ComboBoxMICSC.SelectedIndex = indicer5;
-                    int indices5 = int.Parse(Form1.MenuEX[37, 1].Substring(5, 1));
-                    ComboBoxMICSCR.SelectedIndex = indices5;
+                    ComboBoxMICSC.SelectedIndex = int.Parse(Form1.MenuEX[36, 1].Substring(5, 1));
+                    ComboBoxMICSCR.SelectedIndex = int.Parse(Form1.MenuEX[37, 1].Substring(5, 1));
                     int indicet5 = int.Parse(Form1.MenuEX[9, 1].Substring(5, 3));
                     NumericUpDownDVSRX.Value = indicet5;
                     if (indicet5 == 50) {
