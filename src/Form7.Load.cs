@@ -320,8 +320,7 @@ namespace TorveDex {
                     string frequence = Form1.MenuEX[150, 1].Substring(5, 8);
                     // Example: the digits "12345678" display as "123.456.780". A slice shorter
                     // than eight characters throws from Substring and ends the fill.
-                    string freqgen = frequence.Substring(0, 3) + "." + frequence.Substring(3, 3) + "." + frequence.Substring(6, 2) + "0";
-                    TextBoxWRPRSFRQ.Text = freqgen;
+                    TextBoxWRPRSFRQ.Text = frequence.Substring(0, 3) + "." + frequence.Substring(3, 3) + "." + frequence.Substring(6, 2) + "0";
                     ComboBoxWRPRT.SelectedIndex = int.Parse(Form1.MenuEX[149, 1].Substring(5, 1));
                     ComboBoxGMDISP.SelectedIndex = int.Parse(Form1.MenuEX[87, 1].Substring(5, 1));
                     ComboBoxGMDIST.SelectedIndex = int.Parse(Form1.MenuEX[88, 1].Substring(5, 1));
